@@ -89,7 +89,7 @@ namespace TelerikMvcApp2.OpenAccess {
 		static partial void OnCreated() ;
 	}
 
-	public interface IFluentModelUnitOfWork : Telerik.OpenAccess.IUnitOfWork {
+	public partial interface IFluentModelUnitOfWork : Telerik.OpenAccess.IUnitOfWork {
 	}
 
 	

@@ -15,7 +15,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 namespace TelerikMvcApp2.OpenAccess
 {
 	#region Context
-	public interface IFluentModelUnitOfWork : IUnitOfWork
+	public partial interface IFluentModelUnitOfWork : IUnitOfWork
 	{
 		#region Queryable source
 
