@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.RT;
@@ -73,6 +74,9 @@ namespace Telerik.OpenAccess.Metadata.Fluent
 		internal PropertyConfiguration Key => Properties.Find(p => p.Key != null);
 
 		internal int KeyField => FieldNumbers[Properties.IndexOf(Key)];
+
+		// The key of a row whose values stand by field number.
+		internal object KeyOf(object[] row) => Sql.ToClr(row[KeyField], Key.ClrType);
 
 		// The registry's field number of each mapped property, in the order of Properties.
 		internal int[] FieldNumbers => fieldNumbers ??= Properties.Select(p => PersistentClassesRegistry.FieldNumber(Type, p.FieldName ?? p.Property)).ToArray();

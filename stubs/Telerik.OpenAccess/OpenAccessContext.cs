@@ -130,7 +130,7 @@ namespace Telerik.OpenAccess
 			foreach (var (stateManager, row) in rows)
 			{
 				if (stateManager.New)
-					byKey.Add((stateManager.Mapping.Type, Sql.ToClr(row[stateManager.Mapping.KeyField], stateManager.Mapping.Key.ClrType)), stateManager.Object);
+					byKey.Add((stateManager.Mapping.Type, stateManager.Mapping.KeyOf(row)), stateManager.Object);
 				stateManager.Saved(row);
 			}
 		}
@@ -167,7 +167,7 @@ namespace Telerik.OpenAccess
 				var row = new object[registration.Fields.Length];
 				for (int i = 0; i < mapping.Properties.Count; i++)
 					row[mapping.FieldNumbers[i]] = reader.GetValue(i);
-				var key = (mapping.Type, Sql.ToClr(row[mapping.KeyField], mapping.Key.ClrType));
+				var key = (mapping.Type, mapping.KeyOf(row));
 				if (!byKey.TryGetValue(key, out var pc))
 				{
 					pc = registration.Create();

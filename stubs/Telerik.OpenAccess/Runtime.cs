@@ -73,7 +73,7 @@ namespace Telerik.OpenAccess.SPI.dataobjects
 				Saved(row);
 		}
 
-		internal object Key => Sql.ToClr(Loaded[Mapping.KeyField], Mapping.Key.ClrType);
+		internal object Key => Mapping.KeyOf(Loaded);
 
 		// The values of the object's fields, by field number.
 		internal object[] Provide()
