@@ -892,7 +892,7 @@ using System;
 		static Customer()
 		{
 			OpenAccessEnhancedSlotCount = 15;
-			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] openAccessRegistryFields = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[15];
+			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] openAccessRegistryFields = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
 			openAccessRegistryFields[0] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(Customer)).GetDeclaredField("_active"), false, true, false, "Active");
 			openAccessRegistryFields[1] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(Customer)).GetDeclaredField("_address1"), false, true, false, "Address1");
 			openAccessRegistryFields[2] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(Customer)).GetDeclaredField("_address2"), false, true, false, "Address2");
@@ -917,7 +917,7 @@ using System;
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
-			return 15 + OpenAccessEnhancedInheritedFieldCount;
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
