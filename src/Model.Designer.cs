@@ -168,7 +168,7 @@ namespace TelerikMvcApp2.OpenAccess
 			  {
 				int fieldIndex = global::TelerikMvcApp2.OpenAccess.Product.OpenAccessEnhancedInheritedFieldCount + 1;
 				if (!sm.IsLoaded(owner, fieldIndex))
-					return (decimal)sm.GetField<decimal>(owner, fieldIndex, owner.price);
+					return sm.GetField<decimal>(owner, fieldIndex, owner.price);
 			  }
 			}
 			return owner.price;
@@ -324,9 +324,9 @@ namespace TelerikMvcApp2.OpenAccess
 		static Product()
 		{
 			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldRegistry = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[global::TelerikMvcApp2.OpenAccess.Product.OpenAccessEnhancedSlotCount];
-			fieldRegistry[0] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo) typeof(Product).GetField("productID", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), /* primaryKey */ true, /* nonLazyFetch */ false, /* hollowField */ false, /* aliasHint: */ "ID");
-			fieldRegistry[1] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo) typeof(Product).GetField("price", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), /* primaryKey */ false, /* nonLazyFetch */ true, /* hollowField */ false, /* aliasHint: */ "Price");
-			fieldRegistry[2] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo) typeof(Product).GetField("productName", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), /* primaryKey */ false, /* nonLazyFetch */ true, /* hollowField */ false, /* aliasHint: */ "ProductName");
+			fieldRegistry[0] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Product).GetField("productID", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), /* primaryKey */ true, /* nonLazyFetch */ false, /* hollowField */ false, /* aliasHint: */ "ID");
+			fieldRegistry[1] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Product).GetField("price", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), /* primaryKey */ false, /* nonLazyFetch */ true, /* hollowField */ false, /* aliasHint: */ "Price");
+			fieldRegistry[2] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Product).GetField("productName", global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), /* primaryKey */ false, /* nonLazyFetch */ true, /* hollowField */ false, /* aliasHint: */ "ProductName");
 			System.Type inheritsType = null;
 			System.Type idClass = typeof(global::Telerik.OpenAccess.RT.OID.IntIdentity);
 			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Product), idClass, fieldRegistry, inheritsType, new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(global::TelerikMvcApp2.OpenAccess.Product.OpenAccessEnhancedCreateInstance));
